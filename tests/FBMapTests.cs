@@ -1,0 +1,26 @@
+using System.IO;
+using FileBackedMap;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class FBMapTests
+    {
+        [Fact]
+        public void EntriesPersistAndRemovingTheLastDeletesTheFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var map = new FBMap<string, int>(file);
+            map.Add("a", 1);
+            map.Add("b", 2);
+
+            var reopened = new FBMap<string, int>(file);
+            Assert.Equal(2, reopened.Count);
+            Assert.Equal(2, reopened["b"]);
+
+            reopened.Remove("a");
+            reopened.Remove("b");
+            Assert.False(File.Exists(file));
+        }
+    }
+}
