@@ -324,6 +324,8 @@ namespace RegClient
 	[ComImport]
 	public class RegistrationClientClass : IRegistrationClient, RegistrationClient, _IRegistrationClientEvents_Event
 	{
+		public extern virtual event _IRegistrationClientEvents_WebProgressEventHandler WebProgress;
+
 		/// <summary>
 		/// Each extern member forwards to the COM object. Its DispId and signature must match the
 		/// same member in IRegistrationClient.
