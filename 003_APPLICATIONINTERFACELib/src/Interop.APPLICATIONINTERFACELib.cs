@@ -617,6 +617,44 @@ namespace APPLICATIONINTERFACELib {
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     public class AppIntegrationClass : _DAppIntegration, AppIntegration, _DAppIntegrationEvents_Event {
+        [DispId(1)]
+        public virtual extern bool ActiveAccessibilityInstalled {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            set;
+        }
+        
+        [DispId(2)]
+        public virtual extern int StartupTimeout {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            set;
+        }
+        
+        public virtual extern event _DAppIntegrationEvents_NewPageEventEventHandler NewPageEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_ApplicationNotFoundEventEventHandler ApplicationNotFoundEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_ApplicationStartedEventEventHandler ApplicationStartedEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_SelectionEventEventHandler SelectionEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_StopReadingEventEventHandler StopReadingEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_ChangedPageEventEventHandler ChangedPageEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_ApplicationActivatedEventEventHandler ApplicationActivatedEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_ApplicationClosedEventEventHandler ApplicationClosedEvent;
+        
+        public virtual extern event _DAppIntegrationEvents_PauseOrResumeReadingEventEventHandler PauseOrResumeReadingEvent;
+        
         /// <summary>
         /// The dispatch IDs tie each method to a member of the component's type library. Changing
         /// an ID sends the call to another member or makes it fail, while moving methods around
