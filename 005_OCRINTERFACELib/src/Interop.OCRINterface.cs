@@ -110,7 +110,7 @@ namespace OCRINTERFACELib
 	/// All handlers share one connection point. It is looked up on the first add and released when
 	/// the last sink is removed; the next add then looks it up again.
 	/// </summary>
-	internal sealed class _DOCRInterfaceEvents_EventProvider : _DOCRInterfaceEvents_Event, IDisposable
+	internal sealed partial class _DOCRInterfaceEvents_EventProvider : _DOCRInterfaceEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
