@@ -101,6 +101,7 @@ namespace FILERECEIVERLib {
     [System.Runtime.InteropServices.ComSourceInterfaces("FILERECEIVERLib._IFileReceiverCtrlEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class FileReceiverCtrlClass : IFileReceiverCtrl, FileReceiverCtrl, _IFileReceiverCtrlEvents_Event {
+        public virtual extern event _IFileReceiverCtrlEvents_OpenRequestEventHandler OpenRequest;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void AcceptImages([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string executableName, bool acceptBW, bool acceptGray, bool acceptRGB);

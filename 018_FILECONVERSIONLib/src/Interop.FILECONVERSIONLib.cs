@@ -59,7 +59,7 @@ namespace FILECONVERSIONLib
     /// Turns the component's connection point into .NET events. All add and remove calls lock on
     /// this object, so the list of sinks and the connection point change together.
     /// </summary>
-    internal sealed class _DFileConversionEvents_EventProvider : FILECONVERSIONLib._DFileConversionEvents_Event, IDisposable
+    internal sealed partial class _DFileConversionEvents_EventProvider : FILECONVERSIONLib._DFileConversionEvents_Event, IDisposable
     {
         
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -289,6 +289,66 @@ namespace FILECONVERSIONLib
     public class FileConversionClass : _DFileConversion, FileConversion, _DFileConversionEvents_Event
     {
         
+        [DispId(1)]
+        public virtual extern int RTFInputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern int RTFOutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            set;
+        }
+
+        [DispId(10)]
+        public virtual extern int MSWordOutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            set;
+        }
+
+        [DispId(11)]
+        public virtual extern int MSWord2007OutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            set;
+        }
+
+        [DispId(12)]
+        public virtual extern int PDFOutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            set;
+        }
+
+        // DispId 5, the gap before TextOutputFormats (6), was not given in these files.
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_TextInputFormats(bool ForceInit);
+
+        public virtual extern event _DFileConversionEvents_VirtualPrinterDocumentStartedEventHandler VirtualPrinterDocumentStarted;
+
+        public virtual extern event _DFileConversionEvents_VirtualPrinterPagePrintedEventHandler VirtualPrinterPagePrinted;
+
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern int ConvertFile([MarshalAs(UnmanagedType.BStr)] string FromFileName, [MarshalAs(UnmanagedType.BStr)] string ToFileName, int FromConvertID, int ToConvertID);
@@ -327,6 +387,62 @@ namespace FILECONVERSIONLib
     public interface _DFileConversion
     {
         
+        [DispId(1)]
+        int RTFInputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(1)]
+            set;
+        }
+
+        [DispId(2)]
+        int RTFOutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            set;
+        }
+
+        [DispId(10)]
+        int MSWordOutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(10)]
+            set;
+        }
+
+        [DispId(11)]
+        int MSWord2007OutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            set;
+        }
+
+        [DispId(12)]
+        int PDFOutputIdentifier {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            set;
+        }
+
+        // DispId 5, the gap before TextOutputFormats (6), was not given in these files.
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_TextInputFormats(bool ForceInit);
+
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
         int ConvertFile([MarshalAs(UnmanagedType.BStr)] string FromFileName, [MarshalAs(UnmanagedType.BStr)] string ToFileName, int FromConvertID, int ToConvertID);
