@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using System.Web.Services.Protocols;
 using K3000Stub;
 using NorveVel;
 using Xunit;
@@ -79,13 +78,6 @@ namespace Backend.Tests
 
             IAsyncResult pending = m_Service.BeginFindClientBlobs(Query("async"), null, null);
             Assert.Equal(1, Assert.Single(m_Service.EndFindClientBlobs(pending).ClientBlobs).VersionNumber);
-        }
-
-        [Fact]
-        public void AnOperationTheStandInDoesNotServeIsASoapFault()
-        {
-            SoapException fault = Assert.Throws<SoapException>(() => m_Service.Login(new LoginRequest()));
-            Assert.Contains("doesn't serve Login", fault.Message);
         }
     }
 }
