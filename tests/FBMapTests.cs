@@ -4,6 +4,9 @@ using Xunit;
 
 namespace Backend.Tests
 {
+    // Mono makes the machine's data-protection key on first use without a lock; tests that
+    // use it run one at a time so the key isn't made twice at once.
+    [Collection("ProtectedData")]
     public class FBMapTests
     {
         [Fact]

@@ -29,6 +29,7 @@ namespace Backend.Tests
         }
     }
 
+    [Collection("ProtectedData")]
     public class VersionedFileTests : IClassFixture<ConfiguredStubFixture>
     {
         readonly K3000Service m_Service;
