@@ -76,12 +76,13 @@ namespace Backend.Tests
             string dir = NewDir();
             var log = new FileLogger(dir, "app", LoggingLevel.Info, LoggingFormat.MessageOnly, 8, 2, false, true, "HEADER", false);
             log.Log(false, LoggingLevel.Error, "broken");
+            log.Log(false, LoggingLevel.Error, "{braces}");
             log.Log(false, LoggingLevel.Trace, "hidden");
             Fill(log, 30);
 
             string[] names = Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n).ToArray();
             Assert.Equal(new[] { "app.1.log", "app.2.log", "app.Error.log", "app.log" }, names);
-            Assert.Equal("HEADER\r\nbroken\r\n", File.ReadAllText(Path.Combine(dir, "app.Error.log")));
+            Assert.Equal("HEADER\r\nbroken\r\n{braces}\r\n", File.ReadAllText(Path.Combine(dir, "app.Error.log")));
             string current = File.ReadAllText(Path.Combine(dir, "app.log"));
             Assert.StartsWith("HEADER\r\n", current);
             Assert.Contains("\r\n29 ", current);
@@ -94,6 +95,8 @@ namespace Backend.Tests
             string dir = NewDir();
             var log = new FileLogger(dir, "app.txt", LoggingLevel.Info, LoggingFormat.TimeMessage, 8, 3, false, false, null, true);
             Fill(log, 9);
+            log.Log(false, LoggingLevel.Info, "{braces}");
+            Assert.EndsWith("] {braces}\r\n", File.ReadAllText(log.LogName));
             string[] names = Directory.GetFiles(dir).Select(Path.GetFileName).ToArray();
             Assert.Equal(2, names.Length);
             Assert.Single(names, n => n.EndsWith("_.txt"));
@@ -162,7 +165,7 @@ namespace Backend.Tests
                 SessionId = "sess",
             };
             Assert.Equal(
-                "\r\nUser: LoginName: alee / Password: pw / Role: Student / FN: Ann / LN: Lee / Email:  / UserID: u1" +
+                "\r\nUser: LoginName: alee / Role: Student / FN: Ann / LN: Lee / Email:  / UserID: u1" +
                 "\r\nDistrict: Name: North / ID: d1\r\nCampus: Name: Main / ID: c1" +
                 "\r\nClasses:\r\n\tName: Math / ID: k1 / CampusID: c1 / TeacherID: t1\r\n" +
                 "AssignmentsAllowed: False\r\nReportingAllowed: False\r\nSessionId: sess\r\nUsingLornetixProxy: False\r\n" +

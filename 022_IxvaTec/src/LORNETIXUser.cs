@@ -84,11 +84,11 @@ namespace IxvaTec
         } // CompareTo
 
 		/// <summary>
-		/// Every field goes into the output, the Password property included.
+		/// Every field but the password goes into the output, so the text is safe to log.
 		/// </summary>
 		public override string ToString()
 		{
-			return String.Format( "LoginName: {0} / Password: {1} / Role: {2} / FN: {3} / LN: {4} / Email: {5} / UserID: {6}", this.Login, this.Password, this.Role, this.FirstName, this.LastName, this.Email, this.UserID ) ;
+			return String.Format( "LoginName: {0} / Role: {1} / FN: {2} / LN: {3} / Email: {4} / UserID: {5}", this.Login, this.Role, this.FirstName, this.LastName, this.Email, this.UserID ) ;
 		} // ToString
 	} // LORNETIXUser
 } // IxvaTec

@@ -452,12 +452,10 @@ namespace IxvaTec.Logging
                 {
                     case LoggingFormat.TimeMessage:
                         {
-                            if (msgParams != null)
+                            if (msgParams != null && msgParams.Length > 0)
                             {
-                                // A params call with no arguments passes an empty array, not null,
-                                // so Format still runs. An unescaped "{0}" then throws
-                                // FormatException. Formatting happens before the try below, so
-                                // that exception reaches the caller.
+                                // A params call with no arguments passes an empty array, not null;
+                                // that message is written as it is, braces and all.
                                 msgOrMsgFormat = string.Format(msgOrMsgFormat, msgParams);
                             } // end if message contains format parameters
 
@@ -467,7 +465,7 @@ namespace IxvaTec.Logging
                         }
                     case LoggingFormat.ThreadLogLevelTimeMessage:
                         {
-                            if (msgParams != null)
+                            if (msgParams != null && msgParams.Length > 0)
                             {
                                 msgOrMsgFormat = string.Format(msgOrMsgFormat, msgParams);
                             } // end if message contains format parameters
@@ -482,7 +480,7 @@ namespace IxvaTec.Logging
                         }
                     case LoggingFormat.MachineThreadLogLevelTimeMessage:
                         {
-                            if (msgParams != null)
+                            if (msgParams != null && msgParams.Length > 0)
                             {
                                 msgOrMsgFormat = string.Format(msgOrMsgFormat, msgParams);
                             } // end if message contains format parameters
@@ -497,7 +495,7 @@ namespace IxvaTec.Logging
                     case LoggingFormat.MessageOnly:
                     default:
                         {
-                            if (msgParams != null)
+                            if (msgParams != null && msgParams.Length > 0)
                             {
                                 formatedMsg = string.Format(msgOrMsgFormat, msgParams) + "\r\n";      // does formatting with parameters, then adds a new-line
                             }
@@ -516,23 +514,22 @@ namespace IxvaTec.Logging
                     // see if we need to create a new log before we start logging
                     lock (m_LogRenamingLock)
                     {
-                        // Only the check-and-rotate step is serialized. The append below runs
-                        // outside the lock, so a write can race a rotation done by another thread;
-                        // any exception from that is swallowed by the catch.
+                        // The check-and-rotate step and the append are serialized together, so a
+                        // write never races a rotation done by another thread.
                         if (m_CurrentLogSizeBytes >= m_MaxLogSizeBytes)
                         {
                             MakeBackup(m_LogFileName);
                             m_CurrentLogSizeBytes = 0;
                         } // end if the current log is too big
-                    }
 
-                    // log to the main log
-                    File.AppendAllText(m_LogFileName, formatedMsg);
-                    // The size is counted in characters of the formatted line, not bytes written.
-                    // Interlocked keeps concurrent additions from being lost, and the next call
-                    // compares this total against the limit. One message can push a file past the
-                    // limit before rotation happens.
-                    Interlocked.Add(ref m_CurrentLogSizeBytes, formatedMsg.Length);
+                        // log to the main log
+                        File.AppendAllText(m_LogFileName, formatedMsg);
+                        // The size is counted in characters of the formatted line, not bytes written.
+                        // Interlocked keeps concurrent additions from being lost, and the next call
+                        // compares this total against the limit. One message can push a file past the
+                        // limit before rotation happens.
+                        Interlocked.Add(ref m_CurrentLogSizeBytes, formatedMsg.Length);
+                    }
 
                     // do same thing for the error logs, since this is a separate log
                     if ((msgLoggingLevel == LoggingLevel.Error) && m_SeparateErrorLog)
@@ -544,10 +541,10 @@ namespace IxvaTec.Logging
                                 MakeBackup(m_ErrorLogFileName);
                                 m_CurrentErrorLogSizeBytes = 0;
                             } // end if the current error log is too big
-                        }
 
-                        File.AppendAllText(m_ErrorLogFileName, formatedMsg);
-                        Interlocked.Add(ref m_CurrentErrorLogSizeBytes, formatedMsg.Length);
+                            File.AppendAllText(m_ErrorLogFileName, formatedMsg);
+                            Interlocked.Add(ref m_CurrentErrorLogSizeBytes, formatedMsg.Length);
+                        }
                     } // end if we are doing a separate error log
 
                     // now log to the console if they asked for it
@@ -647,8 +644,7 @@ namespace IxvaTec.Logging
                     // first see if we need to delete some of these old log file backups due to exceeding our limit
                     string[] foundFiles = Directory.GetFiles(this.LogFilePath, search, System.IO.SearchOption.TopDirectoryOnly);
                     // Pruning happens before the rename below, and the count includes the current
-                    // log. The limit is therefore applied to the backups that exist before this
-                    // rotation adds a new one.
+                    // log. Room is therefore left for the backup that this rotation adds.
                     if (foundFiles != null && foundFiles.Length > m_NbrLogBackups)
                     {
                         // sort them (oldest will be on top)
@@ -669,7 +665,7 @@ namespace IxvaTec.Logging
                         } // end foreach file
 
                         // now remove any beyond our capacity
-                        int filesToRemove = foundFilesInRange.Count - m_NbrLogBackups;
+                        int filesToRemove = foundFilesInRange.Count - m_NbrLogBackups + 1;
                         // A file that cannot be deleted is skipped without consuming the quota, so
                         // the next older file is tried in its place.
                         for (int i = 0; filesToRemove > 0 && i < foundFilesInRange.Count; i++)
@@ -700,8 +696,8 @@ namespace IxvaTec.Logging
                                                                           m_LogFileNameExtWithDot);
                     if (File.Exists(logFile))
                     {
-                        // time for backup renaming
-                        File.Move(logFile, newFileName);
+                        // time for backup renaming; with no backups kept, the full log is deleted
+                        if (m_NbrLogBackups > 0) File.Move(logFile, newFileName); else File.Delete(logFile);
                     } // end if need to rename to backup
 
                     // now update the name of the file that we should be creating now

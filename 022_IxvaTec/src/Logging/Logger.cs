@@ -13,6 +13,11 @@ namespace IxvaTec.Logging
 		/// </summary>
 		private static BaseLogger s_BaseLogger = null ;
 
+		/// <summary>
+		/// Guards the first read, so only one default logger is built.
+		/// </summary>
+		private static readonly object s_LogLock = new object() ;
+
 		public static string DefaultLogDirectory
 		{
 			get 
@@ -37,18 +42,21 @@ namespace IxvaTec.Logging
 				// The first read builds the default file logger and writes a banner, so a fresh
 				// log shows where this run begins. A logger assigned before the first read
 				// replaces it and no banner is written.
-				if ( s_BaseLogger == null )
+				lock ( s_LogLock )
 				{
-					// The default logger records Info and more severe messages. The numeric and
-					// boolean arguments are passed straight through to FileLogger and are not
-					// explained here.
-					s_BaseLogger = new FileLogger(DefaultLogDirectory, "K3000WL.log",
-						LoggingLevel.Info, LoggingFormat.ThreadLogLevelTimeMessage, 2048, 5, false, true, null, false );
-					s_BaseLogger.LogInfo( "------------------------------------------------------------" );
-					s_BaseLogger.LogInfo( "------------------- Default Logger start -------------------" );
-					s_BaseLogger.LogInfo( "------------------------------------------------------------" );
-				} // if
-				return s_BaseLogger ;
+					if ( s_BaseLogger == null )
+					{
+						// The default logger records Info and more severe messages. The numeric and
+						// boolean arguments are passed straight through to FileLogger and are not
+						// explained here.
+						s_BaseLogger = new FileLogger(DefaultLogDirectory, "K3000WL.log",
+							LoggingLevel.Info, LoggingFormat.ThreadLogLevelTimeMessage, 2048, 5, false, true, null, false );
+						s_BaseLogger.LogInfo( "------------------------------------------------------------" );
+						s_BaseLogger.LogInfo( "------------------- Default Logger start -------------------" );
+						s_BaseLogger.LogInfo( "------------------------------------------------------------" );
+					} // if
+					return s_BaseLogger ;
+				} // lock
 			} // get
 			set
 			{
