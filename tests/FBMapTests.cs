@@ -1,4 +1,5 @@
 using System.IO;
+using System.Runtime.Serialization;
 using FileBackedMap;
 using Xunit;
 
@@ -24,6 +25,14 @@ namespace Backend.Tests
             reopened.Remove("a");
             reopened.Remove("b");
             Assert.False(File.Exists(file));
+        }
+
+        [Fact]
+        public void AFileHoldingOtherTypesIsRefusedBeforeTheyAreBuilt()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            new FBMap<string, string>(file).Add("a", "text");
+            Assert.Throws<SerializationException>(() => new FBMap<string, int>(file));
         }
     }
 }

@@ -185,6 +185,7 @@ namespace FileBackedMap
           MemoryStream ms = new MemoryStream(bytes);
           FBMap<TK,TV> items = null;
           BinaryFormatter bf = new BinaryFormatter();
+          bf.Binder = new MapBinder();
           items = (FBMap<TK,TV>)bf.Deserialize(ms);
           Dictionary<TK,TV>.Enumerator e = items.GetEnumerator();
           while (e.MoveNext())
@@ -202,6 +203,24 @@ namespace FileBackedMap
 
     // Additional entropy used when protecting the data
     private static byte[] m_EntropyBytes = new byte[] { 0, 0, 0, 0, 0, 0, 0 };
+
+
+    /// <summary>
+    /// Lets the file build only what a map writes: the map, its entries, its comparer and the
+    /// key and value types. Any other type in the file throws a SerializationException.
+    /// </summary>
+    private sealed class MapBinder : SerializationBinder
+    {
+      public override Type BindToType(string assemblyName, string typeName)
+      {
+        Type[] allowed = { typeof(FBMap<TK,TV>), typeof(KeyValuePair<TK,TV>), typeof(KeyValuePair<TK,TV>[]), EqualityComparer<TK>.Default.GetType(), typeof(TK), typeof(TV) };
+        foreach (Type t in allowed)
+        {
+          if (t.FullName == typeName && t.Assembly.FullName == assemblyName) return t;
+        }
+        throw new SerializationException("The map file holds a type that a map does not write: " + typeName);
+      }
+    } // end class MapBinder
 
   } // end class FBMap
 
