@@ -88,6 +88,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void EachUserDirectoryKeepsItsOwnMap()
+        {
+            string file = m_UserDir + "\\Prefs.xml";
+            File.WriteAllText(file, "<prefs/>");
+            VFile mine = new VFile(file, VFile.VFileType.VFILE_PREFERENCES, m_User, null, m_UserDir, false);
+            string otherDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(otherDir);
+            new VFile(otherDir + "\\Prefs.xml", VFile.VFileType.VFILE_PREFERENCES, "other", null, otherDir, false);
+            mine.GetLatestVersion();
+            Assert.True(Entry(file).Dirty);
+            Assert.False(File.Exists(VFile.MapFileName(otherDir)));
+        }
+
+        [Fact]
         public void MakeDirtyAfterADownloadIsKeptInTheMapFile()
         {
             SaveWordList("one");

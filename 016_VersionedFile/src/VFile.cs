@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
@@ -38,10 +39,15 @@ namespace VersionedFile
 
         private int m_CurVersion;
         /// <summary>
-        /// Static, so every VFile shares one map; each constructor call replaces it with one opened
-        /// on its own user directory.
+        /// One map per map file, so every VFile of a user directory shares one map; each
+        /// constructor call replaces it with one opened anew on its own user directory.
         /// </summary>
-        private static FBMap<string, VFileValue> m_FileVersionMap;
+        private static ConcurrentDictionary<string, FBMap<string, VFileValue>> s_FileVersionMaps = new ConcurrentDictionary<string, FBMap<string, VFileValue>>();
+
+        private FBMap<string, VFileValue> m_FileVersionMap
+        {
+            get { return s_FileVersionMaps[m_sMapFileName]; }
+        }
 
         private string m_sMapFileName;
 
@@ -87,9 +93,9 @@ namespace VersionedFile
             m_sItemName = i_sItemName;
             
             // A negative value means GetLatestVersion has not run yet, so its server check happens
-            // once per instance.
+            // once per instance, or again after a failed one.
             m_CurVersion = -1;
-            m_FileVersionMap = new FBMap<string, VFileValue>(m_sMapFileName);
+            s_FileVersionMaps[m_sMapFileName] = new FBMap<string, VFileValue>(m_sMapFileName);
         }
 
         /// <summary>
@@ -206,6 +212,7 @@ namespace VersionedFile
             }
             catch (Exception e)
             {
+               m_CurVersion = -1;
                throw (e);
             }
         }
