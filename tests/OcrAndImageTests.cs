@@ -12,7 +12,8 @@ namespace Backend.Tests
         public void OcrHandlersSubscribeThroughTheProviderAndAnswerThePasswordRequest()
         {
             var engine = new ConnectionPointStub();
-            _DOCRInterfaceEvents_Event events = new _DOCRInterfaceEvents_EventProvider(engine);
+            var provider = new _DOCRInterfaceEvents_EventProvider(engine);
+            _DOCRInterfaceEvents_Event events = provider;
             int percent = 0;
             _DOCRInterfaceEvents_RecognizeProgressEventHandler progress = (job, p) => percent = p;
             events.RecognizeProgress += progress;
@@ -36,6 +37,8 @@ namespace Backend.Tests
 
             events.RecognizeProgress -= progress;
             Assert.Single(engine.Sinks<_DOCRInterfaceEvents>());
+            provider.Dispose();
+            Assert.Empty(engine.Sinks<_DOCRInterfaceEvents>());
         }
 
         [Fact]

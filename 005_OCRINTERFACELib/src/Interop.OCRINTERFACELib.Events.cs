@@ -183,5 +183,32 @@ namespace OCRINTERFACELib
 			add { add_AsyncRecognitionHint(value); }
 			remove { remove_AsyncRecognitionHint(value); }
 		}
+
+		/// <summary>
+		/// Called by Dispose: unadvises every sink and releases the connection point; errors are
+		/// swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_DOCRInterfaceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 	}
 }

@@ -573,11 +573,11 @@ namespace OCRINTERFACELib
 		}
 
 		/// <summary>
-		/// Only suppresses finalization; advised sinks and the connection point stay in place until
-		/// each handler is removed.
+		/// Unadvises every sink and releases the connection point, then suppresses finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 	}
