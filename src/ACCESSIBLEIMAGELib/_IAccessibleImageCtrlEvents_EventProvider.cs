@@ -57,7 +57,7 @@ namespace ACCESSIBLEIMAGELib
             // A failed lookup surfaces as an exception here. That leaves m_ConnectionPoint null
             // and the list uncreated, so the next add retries the lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh, empty list for each connection. Helpers from an earlier connection were
             // dropped together with it, so no cookie from a released connection point survives.
             this.m_aEventSinkHelpers = new ArrayList();

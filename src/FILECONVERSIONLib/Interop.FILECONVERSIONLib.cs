@@ -94,7 +94,7 @@ namespace FILECONVERSIONLib
                         0,
                         0});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -248,7 +248,7 @@ namespace FILECONVERSIONLib
     /// </summary>
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("2A545681-E665-11D0-9BF5-444553540000")]
     [DefaultMember("Item")]
     public class CONVERSIONCOLLECTIONClass : IConversionCollection, CONVERSIONCOLLECTION
@@ -263,8 +263,8 @@ namespace FILECONVERSIONLib
     
     [ComImport()]
     [Guid("2A545680-E665-11D0-9BF5-444553540000")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("Item")]
     public interface IConversionCollection
     {
@@ -284,7 +284,7 @@ namespace FILECONVERSIONLib
     [ComImport()]
     [Guid("C1DB8103-E402-11D0-9BF5-444553540000")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("FILECONVERSIONLib._DFileConversionEvents\0\0")]
     public class FileConversionClass : _DFileConversion, FileConversion, _DFileConversionEvents_Event
     {
@@ -382,8 +382,8 @@ namespace FILECONVERSIONLib
     /// </summary>
     [ComImport()]
     [Guid("C1DB8101-E402-11D0-9BF5-444553540000")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFileConversion
     {
         
@@ -475,7 +475,7 @@ namespace FILECONVERSIONLib
     /// The event interface the sink implements. Its DispIds must match the ones the component
     /// raises.
     /// </summary>
-    [ComImport(), Guid("C1DB8102-E402-11D0-9BF5-444553540000"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(((short)(4096)))]
+    [ComImport(), Guid("C1DB8102-E402-11D0-9BF5-444553540000"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFileConversionEvents
     {
         

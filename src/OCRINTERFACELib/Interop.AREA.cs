@@ -6,7 +6,7 @@ namespace OCRINTERFACELib
 
 	[Guid("D559ECA5-B2EC-11CF-9C96-444553540000")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class AREAClass : IArea, AREA
 	{

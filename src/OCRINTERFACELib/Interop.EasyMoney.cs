@@ -59,7 +59,7 @@ namespace OCRINTERFACELib
 	[Guid("835E7026-EB15-11D1-9BF5-444553540000")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("OCRINTERFACELib._DEasyMoneyEvents\0\0")]
-	[TypeLibType(0x22)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	[ComImport]
 	public class EasyMoneyClass : _DEasyMoney, EasyMoney, _DEasyMoneyEvents_Event
 	{

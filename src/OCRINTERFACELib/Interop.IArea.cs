@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace OCRINTERFACELib
 {
 
-	[TypeLibType(0x1000)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("D559ECA4-B2EC-11CF-9C96-444553540000")]
 	[ComImport]
 	public interface IArea

@@ -8,8 +8,8 @@ namespace OCRINTERFACELib
 	/// InterfaceType 2 makes this dispatch-only, so calls bind by DispId and the ids must match the
 	/// engine's.
 	/// </summary>
-	[TypeLibType(0x1000)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("A7A664A0-AF09-11CF-9C96-444553540000")]
 	[ComImport]
 	public interface IImage

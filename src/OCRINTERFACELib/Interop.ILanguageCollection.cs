@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 namespace OCRINTERFACELib
 {
 
-	[TypeLibType(0x1000)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("5CD62F82-C35D-4CC2-8EE7-0CD162F31622")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ILanguageCollection
 	{

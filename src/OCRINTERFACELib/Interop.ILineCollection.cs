@@ -5,8 +5,8 @@ namespace OCRINTERFACELib
 {
 
 	[Guid("ABB5D022-AFBE-11CF-9C96-444553540000")]
-	[TypeLibType(0x1000)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ILineCollection
 	{

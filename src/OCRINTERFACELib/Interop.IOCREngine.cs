@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace OCRINTERFACELib
 {
 
-	[TypeLibType(0x1000)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("E4764AE9-F960-11D2-A7E1-00104B2BA6DC")]
 	[ComImport]
 	public interface IOCREngine

@@ -146,7 +146,7 @@ namespace OCRINTERFACELib
 				int tmpCookie;
 				// Advise runs before the sink is listed, so if it throws nothing is recorded. The
 				// handler is set after Advise; until then the sink's null check drops any event.
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AsyncRecognizeDoneDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -202,7 +202,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AsyncLocateDoneDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -253,7 +253,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AsyncAutoRotateDoneDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -299,7 +299,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AutoRotateProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -345,7 +345,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_RecognizeProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -391,7 +391,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AsyncMultipleTasksDoneDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -437,7 +437,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AsyncWhiteOnBlackDoneDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -483,7 +483,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_RequestPDFPasswordDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -529,7 +529,7 @@ namespace OCRINTERFACELib
 
 				_DOCRInterfaceEvents_SinkHelper tmpSinkHelper = new _DOCRInterfaceEvents_SinkHelper();
 				int tmpCookie;
-				m_ConnectionPoint.Advise((object)tmpSinkHelper, out tmpCookie);
+				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				tmpSinkHelper.m_AsyncRecognitionHintDelegate = handler;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);

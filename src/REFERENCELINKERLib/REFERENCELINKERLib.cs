@@ -48,7 +48,7 @@ namespace REFERENCELINKERLib {
             // A failed lookup throws here and leaves m_ConnectionPoint unset, so no sink can be
             // advised.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // The list keeps sink helpers referenced so their cookies stay reachable for
             // disconnecting later.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -73,8 +73,8 @@ namespace REFERENCELINKERLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("418C2B05-82F1-11D2-B890-00104B2BA6E6")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("REFERENCELINKERLib._DReferenceLinkerEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ReferenceLinkerClass : _DReferenceLinker, ReferenceLinker, _DReferenceLinkerEvents_Event {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -101,9 +101,9 @@ namespace REFERENCELINKERLib {
     /// Each DispId must stay equal to the component's and to the one on ReferenceLinkerClass.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("418C2B03-82F1-11D2-B890-00104B2BA6E6")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DReferenceLinker {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
