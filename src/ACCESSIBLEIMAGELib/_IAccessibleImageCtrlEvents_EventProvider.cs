@@ -119,12 +119,12 @@ namespace ACCESSIBLEIMAGELib
                         // Count is read before anything is removed. The list holds sinks for every
                         // event, not just this one, so the count is 1 only when the matched helper
                         // is the provider's very last sink.
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Delegate equality compares target and method, so a newly built
@@ -143,7 +143,7 @@ namespace ACCESSIBLEIMAGELib
                                     // example, a count of 3 before removal leaves 2. Leaving the
                                     // loop right after RemoveAt also keeps it from reading entries
                                     // whose indexes have shifted.
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -204,12 +204,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only helpers added through MouseDown. The count above
@@ -220,7 +220,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -277,12 +277,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only MouseDownImage helpers. Release still depends on
@@ -292,7 +292,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -349,12 +349,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only AnnotationEvent helpers. Release still depends on
@@ -364,7 +364,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -421,12 +421,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only MouseUp helpers. Release still depends on the count
@@ -436,7 +436,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -493,12 +493,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only MouseUpImage helpers. Release still depends on the
@@ -508,7 +508,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -565,12 +565,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only DraggingStarted helpers. Release still depends on
@@ -580,7 +580,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -637,12 +637,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only DraggingStopped helpers. Release still depends on
@@ -652,7 +652,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -709,12 +709,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only WriteToMagniReaderPageAsyncDone helpers. Release
@@ -724,7 +724,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -781,12 +781,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only MouseMove helpers. Release still depends on the
@@ -796,7 +796,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -853,12 +853,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only MouseMoveImage helpers. Release still depends on
@@ -868,7 +868,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -925,12 +925,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only AnnotationClicked helpers. Release still depends on
@@ -940,7 +940,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -997,12 +997,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only DoubleClick helpers. Release still depends on the
@@ -1012,7 +1012,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1069,12 +1069,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only DoubleClickImage helpers. Release still depends on
@@ -1084,7 +1084,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1141,12 +1141,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only RenderAsyncDone helpers. Release still depends on
@@ -1156,7 +1156,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1213,12 +1213,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only OriginChanged helpers. Release still depends on the
@@ -1228,7 +1228,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1285,12 +1285,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only OLEDragOver helpers. Release still depends on the
@@ -1300,7 +1300,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1357,12 +1357,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only OLEDragDrop helpers. Release still depends on the
@@ -1372,7 +1372,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1429,12 +1429,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only AnnotationDoubleClicked helpers. Release still
@@ -1444,7 +1444,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }
@@ -1501,12 +1501,12 @@ namespace ACCESSIBLEIMAGELib
                 {
                     if ((this.m_aEventSinkHelpers != null))
                     {
-                        int tmp_nCookie = this.m_aEventSinkHelpers.Count;
+                        int tmp_count = this.m_aEventSinkHelpers.Count;
                         int tmp_i = 0;
-                        if (0 < tmp_nCookie)
+                        if (0 < tmp_count)
                         {
                             for (
-                            ; tmp_i < tmp_nCookie; tmp_i = (tmp_i + 1))
+                            ; tmp_i < tmp_count; tmp_i = (tmp_i + 1))
                             {
                                 _IAccessibleImageCtrlEvents_SinkHelper tmp_SinkHelper = ((_IAccessibleImageCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
                                 // Matches only CursorPosChanged helpers. Release still depends on
@@ -1516,7 +1516,7 @@ namespace ACCESSIBLEIMAGELib
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tmp_i);
                                     this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                                    if ((1 < tmp_nCookie))
+                                    if ((1 < tmp_count))
                                     {
                                         break;
                                     }

@@ -130,8 +130,8 @@ namespace APPLICATIONINTERFACELib {
         /// FindConnectionPoint fails and no handler can be added.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmp2 = new System.Guid(new byte[] {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid eventsGuid = new System.Guid(new byte[] {
                     201,
                     196,
                     69,
@@ -148,8 +148,8 @@ namespace APPLICATIONINTERFACELib {
                     140,
                     82,
                     236});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // Holds every advised sink in the order of the add calls, and that order decides which
             // duplicate a remove finds first.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -140,7 +140,7 @@ namespace FileBackedMap
           MemoryStream ms = new MemoryStream();
           bf.Serialize(ms, this); // Stream serializes the collection.
           byte[] bytes = ms.ToArray();
-          byte[] encbytes = ProtectedData.Protect(bytes, m_EntropyBytes, DataProtectionScope.LocalMachine);
+          byte[] encbytes = ProtectedData.Protect(bytes, s_EntropyBytes, DataProtectionScope.LocalMachine);
 
           // Save the encrypted bytes
           File.WriteAllBytes(m_sFileName, encbytes);
@@ -181,7 +181,7 @@ namespace FileBackedMap
         try
         {
           byte[] encbytes = File.ReadAllBytes(m_sFileName);
-          byte[] bytes = ProtectedData.Unprotect(encbytes, m_EntropyBytes, DataProtectionScope.LocalMachine);
+          byte[] bytes = ProtectedData.Unprotect(encbytes, s_EntropyBytes, DataProtectionScope.LocalMachine);
           MemoryStream ms = new MemoryStream(bytes);
           FBMap<TK,TV> items = null;
           BinaryFormatter bf = new BinaryFormatter();
@@ -202,7 +202,7 @@ namespace FileBackedMap
 
 
     // Additional entropy used when protecting the data
-    private static byte[] m_EntropyBytes = new byte[] { 0, 0, 0, 0, 0, 0, 0 };
+    private static byte[] s_EntropyBytes = new byte[] { 0, 0, 0, 0, 0, 0, 0 };
 
 
     /// <summary>

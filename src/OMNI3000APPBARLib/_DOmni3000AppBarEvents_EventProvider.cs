@@ -32,12 +32,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_ShutdownAppEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ShutdownAppEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -53,16 +53,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_ShutdownAppEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_ShutdownAppEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ShutdownAppEventDelegate != null && sinkHelper.m_ShutdownAppEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -71,8 +71,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -95,12 +95,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_ReadEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ReadEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -116,16 +116,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_ReadEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_ReadEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ReadEventDelegate != null && sinkHelper.m_ReadEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -134,8 +134,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -158,12 +158,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_PauseEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_PauseEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -179,16 +179,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_PauseEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_PauseEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_PauseEventDelegate != null && sinkHelper.m_PauseEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -197,8 +197,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -221,12 +221,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_BackEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BackEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -242,16 +242,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_BackEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_BackEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_BackEventDelegate != null && sinkHelper.m_BackEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -260,8 +260,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -284,12 +284,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_ForwardEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ForwardEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -305,16 +305,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_ForwardEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_ForwardEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ForwardEventDelegate != null && sinkHelper.m_ForwardEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -323,8 +323,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -347,12 +347,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_DictionaryEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_DictionaryEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -368,16 +368,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_DictionaryEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_DictionaryEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_DictionaryEventDelegate != null && sinkHelper.m_DictionaryEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -386,8 +386,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -410,12 +410,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_SyllableEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_SyllableEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -431,16 +431,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_SyllableEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_SyllableEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_SyllableEventDelegate != null && sinkHelper.m_SyllableEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -449,8 +449,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -473,12 +473,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_EndReadingEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_EndReadingEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -494,16 +494,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_EndReadingEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_EndReadingEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_EndReadingEventDelegate != null && sinkHelper.m_EndReadingEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -512,8 +512,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -536,12 +536,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_ReadModeChangedDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ReadModeChangedDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -557,16 +557,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_ReadModeChangedDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_ReadModeChangedDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ReadModeChangedDelegate != null && sinkHelper.m_ReadModeChangedDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -575,8 +575,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -599,12 +599,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_ReadByChangedDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ReadByChangedDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -620,16 +620,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_ReadByChangedDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_ReadByChangedDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ReadByChangedDelegate != null && sinkHelper.m_ReadByChangedDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -638,8 +638,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -662,12 +662,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_WPMChangedDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_WPMChangedDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -683,16 +683,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_WPMChangedDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_WPMChangedDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_WPMChangedDelegate != null && sinkHelper.m_WPMChangedDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -701,8 +701,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -725,12 +725,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_ReloadEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ReloadEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -746,16 +746,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_ReloadEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_ReloadEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_ReloadEventDelegate != null && sinkHelper.m_ReloadEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -764,8 +764,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -788,12 +788,12 @@ namespace OMNI3000APPBARLib
 				{
 					Init();
 				}
-				_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
+				_DOmni3000AppBarEvents_SinkHelper sinkHelper = new _DOmni3000AppBarEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DOmni3000AppBarEvents_SinkHelper, out pdwCookie);
-				_DOmni3000AppBarEvents_SinkHelper.m_dwCookie = pdwCookie;
-				_DOmni3000AppBarEvents_SinkHelper.m_MagnifyEventDelegate = eventHandler;
-				m_aEventSinkHelpers.Add(_DOmni3000AppBarEvents_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_MagnifyEventDelegate = eventHandler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -809,16 +809,16 @@ namespace OMNI3000APPBARLib
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							_DOmni3000AppBarEvents_SinkHelper _DOmni3000AppBarEvents_SinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_DOmni3000AppBarEvents_SinkHelper.m_MagnifyEventDelegate != null && _DOmni3000AppBarEvents_SinkHelper.m_MagnifyEventDelegate.Equals(eventHandler))
+							_DOmni3000AppBarEvents_SinkHelper sinkHelper = (_DOmni3000AppBarEvents_SinkHelper)m_aEventSinkHelpers[index];
+							if (sinkHelper.m_MagnifyEventDelegate != null && sinkHelper.m_MagnifyEventDelegate.Equals(eventHandler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_DOmni3000AppBarEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -827,8 +827,8 @@ namespace OMNI3000APPBARLib
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}

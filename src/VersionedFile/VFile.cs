@@ -54,8 +54,7 @@ namespace VersionedFile
         public static string MapFileName(string i_sUserDir)
         {
             // Every file type for a user shares this one map file in the user directory.
-            string userDir = i_sUserDir + "\\K3000Versions.k3v";
-            return userDir;
+            return i_sUserDir + "\\K3000Versions.k3v";
         }
 
         /// <summary>
@@ -99,36 +98,36 @@ namespace VersionedFile
         }
 
         /// <summary>
-        /// Returns the WL version number from the KWS server
+        /// Returns the file's version number from the KWS server
         /// </summary>
-        private int CheckWLVersionNumber()
+        private int CheckServerVersionNumber()
         {
-            int wlVersion = 0;
+            int serverVersion = 0;
             K3000Access k3ka = K3000Access.GetInstance(); 
             switch (m_VFileType)
             {
             case VFileType.VFILE_PREFERENCES:
-                wlVersion = k3ka.ReadPreferencesVersionNumber((string)m_UserID);
+                serverVersion = k3ka.ReadPreferencesVersionNumber(m_UserID);
                 break;
             case VFileType.VFILE_WORDLIST:
-                wlVersion = k3ka.ReadWordListVersionNumber((string)m_UserID, (string)m_sItemName);
+                serverVersion = k3ka.ReadWordListVersionNumber(m_UserID, m_sItemName);
                 break;
             case VFileType.VFILE_OCRCORRECTIONS:
-                wlVersion = k3ka.ReadOCRCorrectionsVersionNumber((string)m_UserID);
+                serverVersion = k3ka.ReadOCRCorrectionsVersionNumber(m_UserID);
                 break;
             case VFileType.VFILE_PRONUNCIATION:
-                wlVersion = k3ka.ReadVoiceEngineVersionNumber(m_UserID, m_sItemName);
+                serverVersion = k3ka.ReadVoiceEngineVersionNumber(m_UserID, m_sItemName);
                 break;
             case VFileType.VFILE_TOOLBARSET:
                 // Toolbar sets are not asked for from the server; the version is always 1, so they
                 // download only while the local version is below 1.
-                wlVersion = 1;
+                serverVersion = 1;
                 break;
             case VFileType.VFILE_PAGEINFO:
-                wlVersion = k3ka.ReadPageInfoVersionNumber((string)m_UserID);
+                serverVersion = k3ka.ReadPageInfoVersionNumber(m_UserID);
                 break;
             }
-            return wlVersion;
+            return serverVersion;
         }
 
         /// <summary>
@@ -167,16 +166,16 @@ namespace VersionedFile
                 {
                     m_CurVersion = CheckLocalVersionNumber();
 
-                    int wlVersion = CheckWLVersionNumber();
+                    int serverVersion = CheckServerVersionNumber();
 
                     // Zero from the server means nothing is stored there, so the local copy is
                     // recorded as dirty to mark it as needing upload.
-                    if (wlVersion == 0)
+                    if (serverVersion == 0)
                     {
                         // No version on the server - keep the stored revision number
                         m_FileVersionMap.Add(m_sFileName, new VFileValue(m_CurVersion, (int)m_VFileType, true));
                     }
-                    else if (wlVersion > m_CurVersion)
+                    else if (serverVersion > m_CurVersion)
                     {
                         // version is lower on the file so update from the KWS server
                         k3ka = K3000Access.GetInstance(); 
@@ -203,7 +202,7 @@ namespace VersionedFile
                         }
                         // The map is updated only after the download call returns, so a failed
                         // read leaves the old version recorded and it is retried next time.
-                        m_CurVersion = wlVersion;
+                        m_CurVersion = serverVersion;
                         // A freshly downloaded file matches the server, so it is stored as not
                         // dirty.
                         m_FileVersionMap.Add(m_sFileName, new VFileValue(m_CurVersion, (int)m_VFileType, false));
