@@ -243,9 +243,7 @@ namespace AxAPPLICATIONINTERFACELib
             {
                 throw new AxHost.InvalidActiveXStateException("GetApplicationInstance", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pRetVal;
-            pRetVal = this.ocx.GetApplicationInstance(nAppID);
-            return pRetVal;
+            return this.ocx.GetApplicationInstance(nAppID);
         }
 
         public virtual string GetApplicationLocation(int nAppTypeID)
@@ -254,9 +252,7 @@ namespace AxAPPLICATIONINTERFACELib
             {
                 throw new AxHost.InvalidActiveXStateException("GetApplicationLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal;
-            pRetVal = this.ocx.GetApplicationLocation(nAppTypeID);
-            return pRetVal;
+            return this.ocx.GetApplicationLocation(nAppTypeID);
         }
 
         /// <summary>
@@ -269,9 +265,7 @@ namespace AxAPPLICATIONINTERFACELib
             {
                 throw new AxHost.InvalidActiveXStateException("FindApplication", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pRetVal;
-            pRetVal = this.ocx.FindApplication(nAppType, bStartIfNecessary, sParentAppLocation);
-            return pRetVal;
+            return this.ocx.FindApplication(nAppType, bStartIfNecessary, sParentAppLocation);
         }
 
         /// <summary>

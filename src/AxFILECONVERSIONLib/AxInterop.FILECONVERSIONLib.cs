@@ -127,16 +127,14 @@ namespace AxFILECONVERSIONLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.ConvertFile(fromFileName, toFileName, fromConvertID, toConvertID);
-            return pRetVal;
+            return this.ocx.ConvertFile(fromFileName, toFileName, fromConvertID, toConvertID);
         }
         
         public virtual object GetConversionFromID(int identifier) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetConversionFromID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pRetVal = this.ocx.GetConversionFromID(identifier);
-            return pRetVal;
+            return this.ocx.GetConversionFromID(identifier);
         }
         
         /// <summary>
@@ -147,16 +145,14 @@ namespace AxFILECONVERSIONLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_TextInputFormats", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pRetVal = this.ocx.get_TextInputFormats(forceInit);
-            return pRetVal;
+            return this.ocx.get_TextInputFormats(forceInit);
         }
         
         public virtual object get_TextOutputFormats(bool forceInit) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_TextOutputFormats", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object pRetVal = this.ocx.get_TextOutputFormats(forceInit);
-            return pRetVal;
+            return this.ocx.get_TextOutputFormats(forceInit);
         }
         
         /// <summary>
@@ -167,8 +163,7 @@ namespace AxFILECONVERSIONLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertFileToTIFF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.ConvertFileToTIFF(fromFileName, toFileName, timeout);
-            return pRetVal;
+            return this.ocx.ConvertFileToTIFF(fromFileName, toFileName, timeout);
         }
         
         /// <summary>
@@ -186,8 +181,7 @@ namespace AxFILECONVERSIONLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.ConvertFileEx(fromFileName, toFileName, fromConvertID, toConvertID, flags);
-            return pRetVal;
+            return this.ocx.ConvertFileEx(fromFileName, toFileName, fromConvertID, toConvertID, flags);
         }
         
         /// <summary>

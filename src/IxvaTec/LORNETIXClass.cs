@@ -36,11 +36,11 @@ namespace IxvaTec
             // being ordered.
             if ( i_otherClass is LORNETIXClass )
             {
-                LORNETIXClass ooc = (LORNETIXClass)i_otherClass;
+                LORNETIXClass other = (LORNETIXClass)i_otherClass;
                 // Classes sort by Name alone. String.Compare is culture-sensitive and puts a null
                 // name first, so two classes with the same name compare as equal whatever their
                 // IDs.
-                return String.Compare( this.Name, ooc.Name ) ;
+                return String.Compare( this.Name, other.Name ) ;
             } // if
             else
             {

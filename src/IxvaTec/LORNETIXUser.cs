@@ -69,13 +69,13 @@ namespace IxvaTec
             // Any other type, including null, is rejected with an ArgumentException.
             if ( i_otherUser is LORNETIXUser )
             {
-                LORNETIXUser ooc = (LORNETIXUser)i_otherUser;
+                LORNETIXUser other = (LORNETIXUser)i_otherUser;
                 // Users sort by last name, then by first name. String.Equals is ordinal while
                 // String.Compare uses the culture, so names that differ only by case are ordered
                 // by the culture rule instead of falling through to the first name.
-                if ( String.Equals( this.LastName, ooc.LastName ) )
-                    return String.Compare( this.FirstName, ooc.FirstName ) ;
-                return String.Compare( this.LastName, ooc.LastName ) ;
+                if ( String.Equals( this.LastName, other.LastName ) )
+                    return String.Compare( this.FirstName, other.FirstName ) ;
+                return String.Compare( this.LastName, other.LastName ) ;
             } // if
             else
             {

@@ -138,8 +138,7 @@ namespace IxvaTec
         {
             // A new random Guid is made on every call, so two calls on the same machine give
             // different IDs.
-            Guid machineId = Guid.NewGuid();
-            return machineId.ToString();
+            return Guid.NewGuid().ToString();
         }
 
         /// <summary>
@@ -155,8 +154,7 @@ namespace IxvaTec
             if (!UsingLORNETIXProxy)
                 return "0";
 
-            Guid defaultGuid = Guid.Empty;
-            return defaultGuid.ToString();
+            return Guid.Empty.ToString();
         }
 
         /// <summary>
